@@ -1,0 +1,19 @@
+using PDB_Parser;
+
+
+namespace Tester
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            PDBParser p = new PDBParser("test.pdb");
+            DistantPairs dp = new DistantPairs(p.Data, 3);
+            FindConnection ch = new FindConnection(dp.Data);
+
+            // Count is read only to run the analysis; no output is shown.
+            int l = ch.Data.Count;
+            
+        }
+    }
+}
