@@ -1,3 +1,4 @@
+using System;
 using PDB_Parser;
 
 
@@ -11,8 +12,8 @@ namespace Tester
             DistantPairs dp = new DistantPairs(p.Data, 3);
             FindConnection ch = new FindConnection(dp.Data);
 
-            // Count is read only to run the analysis; no output is shown.
             int l = ch.Data.Count;
+            Console.WriteLine(l);
             
         }
     }
