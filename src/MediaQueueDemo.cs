@@ -13,21 +13,21 @@ namespace Tester
 			// Throws if no argument is given or the first one is not a non-negative integer that
 			// fits in a uint; there is no fallback card.
 			uint soundCardNdx = Convert.ToUInt32( args[0] );
-			Lanvinia.WindowsMedia.Player X = new Lanvinia.WindowsMedia.Player(soundCardNdx);
+			Lanvinia.WindowsMedia.Player player = new Lanvinia.WindowsMedia.Player(soundCardNdx);
 			
 			for (int i=1; i<args.Length; i++)
-				X.QueueFile(args[i]);
+				player.QueueFile(args[i]);
 			
-			X.Play();
+			player.Play();
 		
 			while(true)
 			{
-				Console.WriteLine("Playing... Queued: {0}", X.QueueLength);
+				Console.WriteLine("Playing... Queued: {0}", player.QueueLength);
 				Thread.Sleep(10000);
 				
 				// The queue is checked only after each ten-second sleep, so exit can come up to
 				// ten seconds after the queue empties.
-				if (X.QueueLength==0)
+				if (player.QueueLength==0)
 					return;
 			}
 		}
