@@ -12,8 +12,7 @@ namespace Tester
             DistantPairs dp = new DistantPairs(p.Data, 3);
             FindConnection ch = new FindConnection(dp.Data);
 
-            int l = ch.Data.Count;
-            Console.WriteLine(l);
+            Console.WriteLine(ch.Data.Count);
             
         }
     }
